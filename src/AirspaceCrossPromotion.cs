@@ -12,8 +12,9 @@ public class AirspaceCrossPromotion : MonoBehaviour {
     	try {
     		// Create a web request and get the response
 	    	WebRequest request = WebRequest.Create(endpointURL);
-	    	Stream responseStream = request.GetResponse().GetResponseStream();
-	    	StreamReader readStream = new StreamReader(responseStream);
+	    	using WebResponse response = request.GetResponse();
+	    	using Stream responseStream = response.GetResponseStream();
+	    	using StreamReader readStream = new StreamReader(responseStream);
 	    	// Convert the response into a JSON Node for easier parsing
 	    	var jsonResponse = SimpleJSON.JSON.Parse(readStream.ReadToEnd());
 	    	Debug.Log(jsonResponse["cross_promotion"]["uuid"]);
